@@ -74,7 +74,7 @@ namespace RF_Setting_E90_DTU_400SL30P_
             // If LanguageFlag is neither CH nor EN, neither branch runs. The lists cleared above
             // then stay empty, and any later SelectedIndex assignment on them would be out of
             // range.
-            if (Modules.LanguageFlag == (uint)Modules.Language.CH)
+            if (Modules.LanguageFlag == (uint)Module.Language.Chinese)
             {
                 Baud_lable.Text = Modules.UartRate_lable[Modules.LanguageFlag];
                 Parity_lable.Text = Modules.UartParity_lable[Modules.LanguageFlag];
@@ -123,16 +123,16 @@ namespace RF_Setting_E90_DTU_400SL30P_
                 // text, alone or with a suffix appended. Any other status text is left as it is. A
                 // new status message needs a branch here and in the English block, or it keeps the
                 // old language after a switch.
-                if (Status_label.Text == Modules.ConfigStatu[(uint)Modules.Language.EN])
-                    Status_label.Text = Modules.ConfigStatu[(uint)Modules.Language.CH];
-                else if (Status_label.Text == (Modules.ConfigStatu[(uint)Modules.Language.EN] + Modules.ConfigSuccess[(uint)Modules.Language.EN]))
-                    Status_label.Text = Modules.ConfigStatu[(uint)Modules.Language.CH] + Modules.ConfigSuccess[(uint)Modules.Language.CH];
-                else if (Status_label.Text == (Modules.ConfigStatu[(uint)Modules.Language.EN] + Modules.Configzhong[(uint)Modules.Language.EN]))
-                    Status_label.Text = Modules.ConfigStatu[(uint)Modules.Language.CH] + Modules.Configzhong[(uint)Modules.Language.CH];
-                else if (Status_label.Text == (Modules.ConfigStatu[(uint)Modules.Language.EN] + Modules.Config[(uint)Modules.Language.EN]))
-                    Status_label.Text = Modules.ConfigStatu[(uint)Modules.Language.CH] + Modules.Config[(uint)Modules.Language.CH];
-                else if (Status_label.Text == (Modules.ConfigStatu[(uint)Modules.Language.EN] + Modules.ConfigFailed[(uint)Modules.Language.EN]))
-                    Status_label.Text = Modules.ConfigStatu[(uint)Modules.Language.CH] + Modules.ConfigFailed[(uint)Modules.Language.CH];
+                if (Status_label.Text == Modules.ConfigStatu[(uint)Module.Language.English])
+                    Status_label.Text = Modules.ConfigStatu[(uint)Module.Language.Chinese];
+                else if (Status_label.Text == (Modules.ConfigStatu[(uint)Module.Language.English] + Modules.ConfigSuccess[(uint)Module.Language.English]))
+                    Status_label.Text = Modules.ConfigStatu[(uint)Module.Language.Chinese] + Modules.ConfigSuccess[(uint)Module.Language.Chinese];
+                else if (Status_label.Text == (Modules.ConfigStatu[(uint)Module.Language.English] + Modules.Configzhong[(uint)Module.Language.English]))
+                    Status_label.Text = Modules.ConfigStatu[(uint)Module.Language.Chinese] + Modules.Configzhong[(uint)Module.Language.Chinese];
+                else if (Status_label.Text == (Modules.ConfigStatu[(uint)Module.Language.English] + Modules.Config[(uint)Module.Language.English]))
+                    Status_label.Text = Modules.ConfigStatu[(uint)Module.Language.Chinese] + Modules.Config[(uint)Module.Language.Chinese];
+                else if (Status_label.Text == (Modules.ConfigStatu[(uint)Module.Language.English] + Modules.ConfigFailed[(uint)Module.Language.English]))
+                    Status_label.Text = Modules.ConfigStatu[(uint)Module.Language.Chinese] + Modules.ConfigFailed[(uint)Module.Language.Chinese];
 
 
 
@@ -188,7 +188,7 @@ namespace RF_Setting_E90_DTU_400SL30P_
                 CopyRight_Lable.Text = Modules.Company_Lable[Modules.LanguageFlag];
                 Web_Lable.Text = Modules.Link_Lable[Modules.LanguageFlag];
             }
-            else if (Modules.LanguageFlag == (uint)Modules.Language.EN)
+            else if (Modules.LanguageFlag == (uint)Module.Language.English)
             {
                 Baud_lable.Text = Modules.UartRate_lable[Modules.LanguageFlag];
                 Parity_lable.Text = Modules.UartParity_lable[Modules.LanguageFlag];
@@ -233,16 +233,16 @@ namespace RF_Setting_E90_DTU_400SL30P_
                 RssiH_label.Text = Modules.RssiH_label_text[Modules.LanguageFlag];
                 Search_button.Text = Modules.Search_button_text[Modules.LanguageFlag];
 
-                if (Status_label.Text == Modules.ConfigStatu[(uint)Modules.Language.CH])
-                    Status_label.Text = Modules.ConfigStatu[(uint)Modules.Language.EN];
-                else if (Status_label.Text == (Modules.ConfigStatu[(uint)Modules.Language.CH] + Modules.ConfigSuccess[(uint)Modules.Language.CH]))
-                    Status_label.Text = Modules.ConfigStatu[(uint)Modules.Language.EN] + Modules.ConfigSuccess[(uint)Modules.Language.EN];
-                else if (Status_label.Text == (Modules.ConfigStatu[(uint)Modules.Language.CH] + Modules.Configzhong[(uint)Modules.Language.CH]))
-                    Status_label.Text = Modules.ConfigStatu[(uint)Modules.Language.EN] + Modules.Configzhong[(uint)Modules.Language.EN];
-                else if (Status_label.Text == (Modules.ConfigStatu[(uint)Modules.Language.CH] + Modules.Config[(uint)Modules.Language.CH]))
-                    Status_label.Text = Modules.ConfigStatu[(uint)Modules.Language.EN] + Modules.Config[(uint)Modules.Language.EN];
-                else if (Status_label.Text == (Modules.ConfigStatu[(uint)Modules.Language.CH] + Modules.ConfigFailed[(uint)Modules.Language.CH]))
-                    Status_label.Text = Modules.ConfigStatu[(uint)Modules.Language.EN] + Modules.ConfigFailed[(uint)Modules.Language.EN];
+                if (Status_label.Text == Modules.ConfigStatu[(uint)Module.Language.Chinese])
+                    Status_label.Text = Modules.ConfigStatu[(uint)Module.Language.English];
+                else if (Status_label.Text == (Modules.ConfigStatu[(uint)Module.Language.Chinese] + Modules.ConfigSuccess[(uint)Module.Language.Chinese]))
+                    Status_label.Text = Modules.ConfigStatu[(uint)Module.Language.English] + Modules.ConfigSuccess[(uint)Module.Language.English];
+                else if (Status_label.Text == (Modules.ConfigStatu[(uint)Module.Language.Chinese] + Modules.Configzhong[(uint)Module.Language.Chinese]))
+                    Status_label.Text = Modules.ConfigStatu[(uint)Module.Language.English] + Modules.Configzhong[(uint)Module.Language.English];
+                else if (Status_label.Text == (Modules.ConfigStatu[(uint)Module.Language.Chinese] + Modules.Config[(uint)Module.Language.Chinese]))
+                    Status_label.Text = Modules.ConfigStatu[(uint)Module.Language.English] + Modules.Config[(uint)Module.Language.English];
+                else if (Status_label.Text == (Modules.ConfigStatu[(uint)Module.Language.Chinese] + Modules.ConfigFailed[(uint)Module.Language.Chinese]))
+                    Status_label.Text = Modules.ConfigStatu[(uint)Module.Language.English] + Modules.ConfigFailed[(uint)Module.Language.English];
 
 
 
