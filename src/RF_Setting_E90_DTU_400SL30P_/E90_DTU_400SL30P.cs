@@ -171,10 +171,8 @@ namespace RF_Setting_E90_DTU_400SL30P_
         public E90_DTU_400SL30P()
         {
             InitializeComponent();
-            // Every worker thread writes straight to controls; with this switched off, WinForms
-            // throws no InvalidOperationException on those cross-thread calls, so turning it back
-            // on would break ReadParameter, ReadParameter_r and RssiThread unless their UI updates
-            // are marshalled.
+            // Cross-thread calls go unchecked; ReadParameter, ReadParameter_r, RssiThread and the
+            // download thread still update controls through Invoke.
             CheckForIllegalCrossThreadCalls = false;
             // The parameter table is an embedded resource under this exact manifest name; renaming
             // or moving the file makes GetManifestResourceStream return null and the constructor
@@ -613,19 +611,28 @@ namespace RF_Setting_E90_DTU_400SL30P_
             MSG_TXB_Disp();
         }
 
-        //--------- 参数输入框：EnumStrGet给出的范围 ---------
+        //--------- 参数输入框的范围 ---------
         /// <summary>
-        /// The value in a parameter box, or -1 when it is empty or past the range that EnumStrGet
-        /// gives it; before a read names the model, that text is empty and the range is the width
-        /// of the box's field.
+        /// The range text of a parameter box: EnumStrGet's, or, while no read has named the model
+        /// and EnumStrGet gives none, the width of the box's field.
+        /// </summary>
+        private string BoxRange(Module.TextBoxEnum order)
+        {
+            string range = Modules.EnumStrGet(order, Modules.LanguageFlag);
+            if (range == "")
+                range = order == Module.TextBoxEnum.AddrSet_Order || order == Module.TextBoxEnum.KeysSet_Order ? "0 -- 65535" : "0 -- 255";
+            return range;
+        }
+
+        /// <summary>
+        /// The value in a parameter box, or -1 when it is empty or past the number that ends its
+        /// range text.
         /// </summary>
         private int BoxValue(TextBox box, Module.TextBoxEnum order)
         {
-            string range = Modules.EnumStrGet(order, Modules.LanguageFlag);
-            int max = range != "" ? int.Parse(range.Substring(range.LastIndexOf(' ') + 1))
-                : order == Module.TextBoxEnum.AddrSet_Order || order == Module.TextBoxEnum.KeysSet_Order ? 0xFFFF : 0xFF;
+            string range = BoxRange(order);
             int value;
-            return int.TryParse(box.Text, out value) && value >= 0 && value <= max ? value : -1;
+            return int.TryParse(box.Text, out value) && value >= 0 && value <= int.Parse(range.Substring(range.LastIndexOf(' ') + 1)) ? value : -1;
         }
 
         /// <summary>
@@ -638,7 +645,7 @@ namespace RF_Setting_E90_DTU_400SL30P_
             {
                 if (BoxValue(boxes[i], (Module.TextBoxEnum)i) < 0)
                 {
-                    MessageBox.Show(Modules.EnumStrGet((Module.TextBoxEnum)i, Modules.LanguageFlag), labels[i].Text);
+                    MessageBox.Show(BoxRange((Module.TextBoxEnum)i), labels[i].Text);
                     return false;
                 }
             }
@@ -647,7 +654,7 @@ namespace RF_Setting_E90_DTU_400SL30P_
 
         private void BoxCheck(TextBox box, Module.TextBoxEnum order)
         {
-            errorProvider1.SetError(box, box.Text != "" && BoxValue(box, order) < 0 ? Modules.EnumStrGet(order, Modules.LanguageFlag) : "");
+            errorProvider1.SetError(box, box.Text != "" && BoxValue(box, order) < 0 ? BoxRange(order) : "");
         }
 
         private void DigitsOnly(KeyPressEventArgs e)
@@ -673,10 +680,10 @@ namespace RF_Setting_E90_DTU_400SL30P_
         private void NETID_Set_r_TextChanged(object sender, EventArgs e) { BoxCheck(NETID_Set_r, Module.TextBoxEnum.NETIDSet_Order); }
         private void Keys_Set_r_TextChanged(object sender, EventArgs e) { BoxCheck(Keys_Set_r, Module.TextBoxEnum.KeysSet_Order); }
 
-        private void Addr_Set_MouseHover(object sender, EventArgs e) { toolTip.SetToolTip(Addr_Set, Modules.EnumStrGet(Module.TextBoxEnum.AddrSet_Order, Modules.LanguageFlag)); }
-        private void Channel_Set_MouseHover(object sender, EventArgs e) { toolTip.SetToolTip(Channel_Set, Modules.EnumStrGet(Module.TextBoxEnum.ChannelSet_Order, Modules.LanguageFlag)); }
-        private void NETID_Set_MouseHover(object sender, EventArgs e) { toolTip.SetToolTip(NETID_Set, Modules.EnumStrGet(Module.TextBoxEnum.NETIDSet_Order, Modules.LanguageFlag)); }
-        private void Keys_Set_MouseHover(object sender, EventArgs e) { toolTip.SetToolTip(Keys_Set, Modules.EnumStrGet(Module.TextBoxEnum.KeysSet_Order, Modules.LanguageFlag)); }
+        private void Addr_Set_MouseHover(object sender, EventArgs e) { toolTip.SetToolTip(Addr_Set, BoxRange(Module.TextBoxEnum.AddrSet_Order)); }
+        private void Channel_Set_MouseHover(object sender, EventArgs e) { toolTip.SetToolTip(Channel_Set, BoxRange(Module.TextBoxEnum.ChannelSet_Order)); }
+        private void NETID_Set_MouseHover(object sender, EventArgs e) { toolTip.SetToolTip(NETID_Set, BoxRange(Module.TextBoxEnum.NETIDSet_Order)); }
+        private void Keys_Set_MouseHover(object sender, EventArgs e) { toolTip.SetToolTip(Keys_Set, BoxRange(Module.TextBoxEnum.KeysSet_Order)); }
 
         //--------- 模式选择：WOR发送模式是发送方(1)，WOR接收模式是接收方(0) ---------
         private void ModC_comboBox_SelectedIndexChanged(object sender, EventArgs e)
@@ -816,7 +823,7 @@ namespace RF_Setting_E90_DTU_400SL30P_
         private void SetRssitext(TextBox box, sbyte value)
         {
             if (Rssi_thread.IsAlive)
-                box.Text = value == 0 ? "NO RSSI" : value + " dBm";
+                box.Text = value.ToString();
         }
 
         private void StopRssi()

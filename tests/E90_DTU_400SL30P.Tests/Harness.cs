@@ -33,6 +33,7 @@ namespace E90_DTU_400SL30P.Tests
         {
             stub = Process.Start(new ProcessStartInfo("python3", "\"" + Root + "/stubs/module.py\" 57 " + stubArgs) { UseShellExecute = false });
             Assert.True(Pump(() => File.Exists(PortName)), "the stand-in made no port");
+            MainForm.deviceModelsType = "";
             Form = new MainForm();
             Form.Show();
             Get<ComboBox>("Portlist").SelectedItem = PortName;
