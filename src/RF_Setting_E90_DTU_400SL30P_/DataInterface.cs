@@ -12,7 +12,7 @@ namespace RF_Setting_E90_DTU_400SL30P_
 {
     class DataInterface
     {
-        public int Timeout = 1000;
+        const int Timeout = 1000;
         SerialPort port;
         Thread reader;
         RingBuff fifo = new RingBuff(1024);

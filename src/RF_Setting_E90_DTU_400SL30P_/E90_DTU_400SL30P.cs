@@ -436,7 +436,7 @@ namespace RF_Setting_E90_DTU_400SL30P_
             Read_thread.Start();
         }
 
-        //--------- 模块的应答帧头 ---------
+        //--------- 读取帧：模块的应答以同样的帧头开始（RSSI的应答以RssiHead开始） ---------
         static readonly byte[] ReadParamFrame = { 0xC1, 0x00, 0x09 };
         static readonly byte[] ReadInfoFrame = { 0xC1, 0x80, 0x07 };
         static readonly byte[] ReadParamFrame_r = { 0xCF, 0xCF, 0xC1, 0x00, 0x09 };
