@@ -179,6 +179,7 @@ namespace RF_Setting_E90_DTU_400SL30P_
             // fails before the form is shown.
             _textStreamReader = new System.IO.StreamReader(_assembly.GetManifestResourceStream("E90_DTU_400SL30P.Resources.配置.txt"));
             ConfigFile = _textStreamReader.ReadToEnd();
+            _textStreamReader.Close();
             SerialPortGet();
             UI_Init();
             //新建线程  
@@ -357,7 +358,7 @@ namespace RF_Setting_E90_DTU_400SL30P_
                     SerialCtr_button.Text = Modules.SerialCtr_button_OpenText[0x00];
                 }
             }
-            else if (!Port_handler.IsOpen() && SerialCtr_button.Text == Modules.SerialCtr_button_CloseText[0x01])
+            else if (!Port_handler.IsOpen() && SerialCtr_button.Text == Modules.SerialCtr_button_CloseText[Modules.LanguageFlag])
             {
                 Port_handler.Close();
                 serch_flage = false;

@@ -25,6 +25,21 @@ namespace E90_DTU_400SL30P.Tests
         }
 
         [Fact]
+        public void APortLostInEnglishIsPutBackToClosedByTheButton()
+        {
+            using (Harness h = new Harness())
+            {
+                h.Click("EN_button");
+                h.Click("SerialCtr_button");
+                h.Get<DataInterface>("Port_handler").Close();
+                h.Click("SerialCtr_button");
+                Assert.False(h.Get<DataInterface>("Port_handler").IsOpen());
+                Assert.Equal("Open Port", h.Text("SerialCtr_button"));
+                Assert.False(h.Get<Button>("Search_button").Enabled);
+            }
+        }
+
+        [Fact]
         public void APortThatCannotOpenIsReported()
         {
             using (Harness h = new Harness())
