@@ -228,24 +228,24 @@ namespace RF_Setting_E90_DTU_400SL30P_
             // any other value leaves the button text unchanged.
             if (value)
             {
-                if (Modules.LanguageFlag == 0x01)
+                if (Modules.LanguageFlag == (uint)Module.Language.Chinese)
                 {
-                    SerialCtr_button.Text = Modules.SerialCtr_button_CloseText[0x01];
+                    SerialCtr_button.Text = Modules.SerialCtr_button_CloseText[(uint)Module.Language.Chinese];
                 }
-                else if (Modules.LanguageFlag == 0x00)
+                else if (Modules.LanguageFlag == (uint)Module.Language.English)
                 {
-                    SerialCtr_button.Text = Modules.SerialCtr_button_CloseText[0x00];
+                    SerialCtr_button.Text = Modules.SerialCtr_button_CloseText[(uint)Module.Language.English];
                 }
             }
             else
             {
-                if (Modules.LanguageFlag == 0x01)
+                if (Modules.LanguageFlag == (uint)Module.Language.Chinese)
                 {
-                    SerialCtr_button.Text = Modules.SerialCtr_button_OpenText[0x01];
+                    SerialCtr_button.Text = Modules.SerialCtr_button_OpenText[(uint)Module.Language.Chinese];
                 }
-                else if (Modules.LanguageFlag == 0x00)
+                else if (Modules.LanguageFlag == (uint)Module.Language.English)
                 {
-                    SerialCtr_button.Text = Modules.SerialCtr_button_OpenText[0x00];
+                    SerialCtr_button.Text = Modules.SerialCtr_button_OpenText[(uint)Module.Language.English];
                 }
                 MSG_TXB.Clear();
 
@@ -268,24 +268,24 @@ namespace RF_Setting_E90_DTU_400SL30P_
         {
             if (value)
             {
-                if (Modules.LanguageFlag == 0x01)
+                if (Modules.LanguageFlag == (uint)Module.Language.Chinese)
                 {
-                    SerialCtr_button.Text = Modules.SerialCtr_button_CloseText[0x01];
+                    SerialCtr_button.Text = Modules.SerialCtr_button_CloseText[(uint)Module.Language.Chinese];
                 }
-                else if (Modules.LanguageFlag == 0x00)
+                else if (Modules.LanguageFlag == (uint)Module.Language.English)
                 {
-                    SerialCtr_button.Text = Modules.SerialCtr_button_CloseText[0x00];
+                    SerialCtr_button.Text = Modules.SerialCtr_button_CloseText[(uint)Module.Language.English];
                 }
             }
             else
             {
-                if (Modules.LanguageFlag == 0x01)
+                if (Modules.LanguageFlag == (uint)Module.Language.Chinese)
                 {
-                    SerialCtr_button.Text = Modules.SerialCtr_button_OpenText[0x01];
+                    SerialCtr_button.Text = Modules.SerialCtr_button_OpenText[(uint)Module.Language.Chinese];
                 }
-                else if (Modules.LanguageFlag == 0x00)
+                else if (Modules.LanguageFlag == (uint)Module.Language.English)
                 {
-                    SerialCtr_button.Text = Modules.SerialCtr_button_OpenText[0x00];
+                    SerialCtr_button.Text = Modules.SerialCtr_button_OpenText[(uint)Module.Language.English];
                 }
                 MSG_TXB.Clear();
 
@@ -347,15 +347,15 @@ namespace RF_Setting_E90_DTU_400SL30P_
                 // Set to 1 again on each close so that the next session restarts from the initial
                 // air-rate state.
                 Modules.Airrate_Set__flag = 0x01;
-                if (Modules.LanguageFlag == 0x01)
+                if (Modules.LanguageFlag == (uint)Module.Language.Chinese)
                 {
-                    Status_label.Text = Modules.ConfigStatu[0x01];
-                    SerialCtr_button.Text = Modules.SerialCtr_button_OpenText[0x01];
+                    Status_label.Text = Modules.ConfigStatu[(uint)Module.Language.Chinese];
+                    SerialCtr_button.Text = Modules.SerialCtr_button_OpenText[(uint)Module.Language.Chinese];
                 }
-                else if (Modules.LanguageFlag == 0x00)
+                else if (Modules.LanguageFlag == (uint)Module.Language.English)
                 {
-                    Status_label.Text = Modules.ConfigStatu[0x00];
-                    SerialCtr_button.Text = Modules.SerialCtr_button_OpenText[0x00];
+                    Status_label.Text = Modules.ConfigStatu[(uint)Module.Language.English];
+                    SerialCtr_button.Text = Modules.SerialCtr_button_OpenText[(uint)Module.Language.English];
                 }
             }
             else if (!Port_handler.IsOpen() && SerialCtr_button.Text == Modules.SerialCtr_button_CloseText[Modules.LanguageFlag])
@@ -371,15 +371,15 @@ namespace RF_Setting_E90_DTU_400SL30P_
                 RssiD_textBox.Text = "";
                 RssiH_textBox.Text = "";
                 Search_button.Enabled = false;
-                if (Modules.LanguageFlag == 0x01)
+                if (Modules.LanguageFlag == (uint)Module.Language.Chinese)
                 {
-                    Status_label.Text = Modules.ConfigStatu[0x01];
-                    SerialCtr_button.Text = Modules.SerialCtr_button_OpenText[0x01];
+                    Status_label.Text = Modules.ConfigStatu[(uint)Module.Language.Chinese];
+                    SerialCtr_button.Text = Modules.SerialCtr_button_OpenText[(uint)Module.Language.Chinese];
                 }
-                else if (Modules.LanguageFlag == 0x00)
+                else if (Modules.LanguageFlag == (uint)Module.Language.English)
                 {
-                    Status_label.Text = Modules.ConfigStatu[0x00];
-                    SerialCtr_button.Text = Modules.SerialCtr_button_OpenText[0x00];
+                    Status_label.Text = Modules.ConfigStatu[(uint)Module.Language.English];
+                    SerialCtr_button.Text = Modules.SerialCtr_button_OpenText[(uint)Module.Language.English];
                 }
             }
             else
@@ -395,13 +395,13 @@ namespace RF_Setting_E90_DTU_400SL30P_
                 //--------- 打开指定串口 ---------
                 if (Port_handler.Open(Portlist.Text, "9600", "None"))
                 {
-                    if (Modules.LanguageFlag == 0x01)
+                    if (Modules.LanguageFlag == (uint)Module.Language.Chinese)
                     {
-                        SerialCtr_button.Text = Modules.SerialCtr_button_CloseText[0x01];
+                        SerialCtr_button.Text = Modules.SerialCtr_button_CloseText[(uint)Module.Language.Chinese];
                     }
-                    else if (Modules.LanguageFlag == 0x00)
+                    else if (Modules.LanguageFlag == (uint)Module.Language.English)
                     {
-                        SerialCtr_button.Text = Modules.SerialCtr_button_CloseText[0x00];
+                        SerialCtr_button.Text = Modules.SerialCtr_button_CloseText[(uint)Module.Language.English];
                     }
                     Portlist.Enabled = false;
                     Search_button.Enabled = true;
