@@ -304,18 +304,18 @@ namespace RF_Setting_E90_DTU_400SL30P_
         private void UI_ValueUpdate()
         {
             windowDisplay();    //显示模块型号
-            Baud_Set.SelectedIndex = (int)Modules.UartRate;
-            Parity_Set.SelectedIndex = (int)Modules.UartParity;
-            Airrate_Set.SelectedIndex = (int)Modules.AirRate;
-            PacketLen_Set.SelectedIndex = (int)Modules.PacketLen;
-            TranslateMode_Set.SelectedIndex = (int)Modules.TranslateMode;
-            DateRssi_Set.SelectedIndex = (int)Modules.RSSI;
-            ChanelRssi_Set.SelectedIndex = (int)Modules.ChannelRSSI;
-            RelayEnable_Set.SelectedIndex = (int)Modules.RelayEnable;
-            LbtEnable_Set.SelectedIndex = (int)Modules.LBT;
-            WorEnable_Set.SelectedIndex = (int)Modules.WorEnable;
-            WorCycle_Set.SelectedIndex = (int)Modules.WOR;
-            Power_Set.SelectedIndex = (int)Modules.Power;
+            Baud_Set.SelectedIndex = Modules.UartRate;
+            Parity_Set.SelectedIndex = Modules.UartParity;
+            Airrate_Set.SelectedIndex = Modules.AirRate;
+            PacketLen_Set.SelectedIndex = Modules.PacketLen;
+            TranslateMode_Set.SelectedIndex = Modules.TranslateMode;
+            DateRssi_Set.SelectedIndex = Modules.RSSI;
+            ChanelRssi_Set.SelectedIndex = Modules.ChannelRSSI;
+            RelayEnable_Set.SelectedIndex = Modules.RelayEnable;
+            LbtEnable_Set.SelectedIndex = Modules.LBT;
+            WorEnable_Set.SelectedIndex = Modules.WorEnable;
+            WorCycle_Set.SelectedIndex = Modules.WOR;
+            Power_Set.SelectedIndex = Modules.Power;
             // The high and low bytes are joined into one 16-bit value shown in decimal. For
             // example, AddrH 0x12 and AddrL 0x34 give 0x1234, shown as 4660. ToUpper has no effect
             // on decimal digits.
@@ -338,9 +338,9 @@ namespace RF_Setting_E90_DTU_400SL30P_
                 {  ModC_comboBox.SelectedIndex = 1;}
                 }
             else
-            {ModC_comboBox.SelectedIndex = (int)Modules.Mod;}
+            {ModC_comboBox.SelectedIndex = Modules.Mod;}
 
-            WirelessConcomboBox.SelectedIndex = (int)Modules.WirelessCon;
+            WirelessConcomboBox.SelectedIndex = Modules.WirelessCon;
             // For the 22 power variant the power list is swapped for Power_enum_22. Clearing the
             // items drops the selection, so Modules.Power is selected again against the new list.
             // The earlier assignment on line 288 still runs against the previous list and must fit
@@ -349,7 +349,7 @@ namespace RF_Setting_E90_DTU_400SL30P_
             {
                 Power_Set.Items.Clear();
                 Power_Set.Items.AddRange(Modules.Power_enum_22);
-                Power_Set.SelectedIndex = (int)Modules.Power;
+                Power_Set.SelectedIndex = Modules.Power;
             }
 
         }
@@ -359,18 +359,18 @@ namespace RF_Setting_E90_DTU_400SL30P_
         /// </summary>
         private void UI_ValueUpdate_r()
         {
-            Baud_Set_r.SelectedIndex = (int)Modules.UartRate_r;
-            Parity_Set_r.SelectedIndex = (int)Modules.UartParity_r;
-            Airrate_Set_r.SelectedIndex = (int)Modules.AirRate_r;
-            PacketLen_Set_r.SelectedIndex = (int)Modules.PacketLen_r;
-            TranslateMode_Set_r.SelectedIndex = (int)Modules.TranslateMode_r;
-            DateRssi_Set_r.SelectedIndex = (int)Modules.RSSI_r;
-            ChanelRssi_Set_r.SelectedIndex = (int)Modules.ChannelRSSI_r;
-            RelayEnable_Set_r.SelectedIndex = (int)Modules.RelayEnable_r;
-            LbtEnable_Set_r.SelectedIndex = (int)Modules.LBT_r;
-            WorEnable_Set_r.SelectedIndex = (int)Modules.WorEnable_r;
-            WorCycle_Set_r.SelectedIndex = (int)Modules.WOR_r;
-            Power_Set_r.SelectedIndex = (int)Modules.Power_r;
+            Baud_Set_r.SelectedIndex = Modules.UartRate_r;
+            Parity_Set_r.SelectedIndex = Modules.UartParity_r;
+            Airrate_Set_r.SelectedIndex = Modules.AirRate_r;
+            PacketLen_Set_r.SelectedIndex = Modules.PacketLen_r;
+            TranslateMode_Set_r.SelectedIndex = Modules.TranslateMode_r;
+            DateRssi_Set_r.SelectedIndex = Modules.RSSI_r;
+            ChanelRssi_Set_r.SelectedIndex = Modules.ChannelRSSI_r;
+            RelayEnable_Set_r.SelectedIndex = Modules.RelayEnable_r;
+            LbtEnable_Set_r.SelectedIndex = Modules.LBT_r;
+            WorEnable_Set_r.SelectedIndex = Modules.WorEnable_r;
+            WorCycle_Set_r.SelectedIndex = Modules.WOR_r;
+            Power_Set_r.SelectedIndex = Modules.Power_r;
             Addr_Set_r.Text = Convert.ToString(Modules.AddrH_r << 8 | Modules.AddrL_r, 10).ToUpper();
             Channel_Set_r.Text = (Convert.ToString(Modules.Channel_r, 10)).ToUpper();
             NETID_Set_r.Text = (Convert.ToString(Modules.NETID_r, 10)).ToUpper();
@@ -379,7 +379,7 @@ namespace RF_Setting_E90_DTU_400SL30P_
             {
                 Power_Set_r.Items.Clear();
                 Power_Set_r.Items.AddRange(Modules.Power_enum_22);
-                Power_Set_r.SelectedIndex = (int)Modules.Power_r;
+                Power_Set_r.SelectedIndex = Modules.Power_r;
             }
             // Mode and wireless settings are shown only when Name_r is 144 (0x90, printed as "E90"
             // in the remote model line). Otherwise both combo boxes are disabled. This method
@@ -396,8 +396,8 @@ namespace RF_Setting_E90_DTU_400SL30P_
                     { ModC_comboBox_r.SelectedIndex = 1; }
                 }
                 else
-                { ModC_comboBox_r.SelectedIndex = (int)Modules.Mod_r; }
-                WirelessConcomboBox_r.SelectedIndex = (int)Modules.WirelessCon_r;
+                { ModC_comboBox_r.SelectedIndex = Modules.Mod_r; }
+                WirelessConcomboBox_r.SelectedIndex = Modules.WirelessCon_r;
             }
             else
             {

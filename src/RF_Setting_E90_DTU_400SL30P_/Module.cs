@@ -199,7 +199,6 @@ namespace RF_Setting_E90_DTU_400SL30P_
             // type selects the row of Enum_str and lan selects its column, so lan must be 0 or 1,
             // as in Language.
             byte type = (byte)value;
-            byte language = lan;
             // Returning here keeps Substring from running on a string shorter than the seven
             // characters it needs.
             if (E90_DTU_400SL30P.deviceModelsType == "")
@@ -238,7 +237,7 @@ namespace RF_Setting_E90_DTU_400SL30P_
                 {"Decimal Format，0 -- 255", "十进制，0 -- 255"},//NetID 
                 {"Decimal Format，0 -- 65535", "十进制，0 -- 65535"}//Key
             };
-            return Enum_str[type, language];
+            return Enum_str[type, lan];
         }
 
 
@@ -246,11 +245,11 @@ namespace RF_Setting_E90_DTU_400SL30P_
         public void CovertBuffToByteParam(byte[] buff)
         {
             //本机参数
-            AddrH = (byte)(buff[3]);
+            AddrH = buff[3];
             // The setting bytes start at index 3, after a three-byte header that is not checked,
             // so buff needs at least 12 bytes or an IndexOutOfRangeException is thrown.
-            AddrL = (byte)(buff[4]);
-            NETID = (byte)(buff[5]);
+            AddrL = buff[4];
+            NETID = buff[5];
             // Byte 6 packs the baud rate in bits 7–5, parity in bits 4–3 and air rate in bits 2–0.
             // For example, 0x62 gives UartRate 3 (9600bps in UartRate_enum), UartParity 0 (8N1)
             // and AirRate 2 (2.4Kbps).
@@ -263,12 +262,12 @@ namespace RF_Setting_E90_DTU_400SL30P_
             // Byte 7 packs the packet length in bits 7–6, channel RSSI in bit 5, wireless
             // configuration in bit 4, Mod in bits 3–2 and power in bits 1–0. For example, 0xC3
             // gives PacketLen 3 (32 Bytes), ChannelRSSI 0, WirelessCon 0, Mod 0 and Power 3.
-            PacketLen = (byte)((byte)(buff[7] >> 6) & 0x03);
-            ChannelRSSI = (byte)((byte)(buff[7] >> 5) & 0x01);
-            WirelessCon = (byte)((byte)(buff[7] >> 4) & 0x01);
-            Mod = (byte)((byte)(buff[7] >> 2) & 0x03);
+            PacketLen = (byte)((buff[7] >> 6) & 0x03);
+            ChannelRSSI = (byte)((buff[7] >> 5) & 0x01);
+            WirelessCon = (byte)((buff[7] >> 4) & 0x01);
+            Mod = (byte)((buff[7] >> 2) & 0x03);
             Power = (byte)(buff[7] & 0x03);
-            Channel = (byte)(buff[8]);
+            Channel = buff[8];
             // Byte 9 holds one-bit flags in bits 7 to 3 (RSSI, transfer mode, relay, LBT, WOR
             // role) and the WOR cycle in bits 2–0, where WOR 3 means 2000ms in WOR_enum.
             RSSI = (byte)((buff[9] >> 7) & 0x01);
@@ -277,8 +276,8 @@ namespace RF_Setting_E90_DTU_400SL30P_
             LBT = (byte)((buff[9] >> 4) & 0x01);
             WorEnable = (byte)((buff[9] >> 3) & 0x01);
             WOR = (byte)(buff[9] & 0x07);
-            KeysH = (byte)(buff[10]);
-            KeysL = (byte)(buff[11]);
+            KeysH = buff[10];
+            KeysL = buff[11];
         }
 
         /// <summary>
@@ -288,28 +287,28 @@ namespace RF_Setting_E90_DTU_400SL30P_
         public void CovertBuffToByteParam_r(byte[] buff)
         {
             //远程参数
-            AddrH_r = (byte)(buff[5]);
-            AddrL_r = (byte)(buff[6]);
-            NETID_r = (byte)(buff[7]);
+            AddrH_r = buff[5];
+            AddrL_r = buff[6];
+            NETID_r = buff[7];
             UartRate_r = (byte)((buff[8] >> 5) & 0x07);
             UartParity_r = (byte)((buff[8] >> 3) & 0x03);
             AirRate_r = (byte)(buff[8] & 0x07);
-            PacketLen_r = (byte)((byte)(buff[9] >> 6) & 0x03);
-            ChannelRSSI_r = (byte)((byte)(buff[9] >> 5) & 0x01);
+            PacketLen_r = (byte)((buff[9] >> 6) & 0x03);
+            ChannelRSSI_r = (byte)((buff[9] >> 5) & 0x01);
             // The parsed bit replaces the initial value of 1 that a remote write would otherwise
             // send.
-            WirelessCon_r = (byte)((byte)(buff[9] >> 4) & 0x01);
-            Mod_r = (byte)((byte)(buff[9] >> 2) & 0x03);
+            WirelessCon_r = (byte)((buff[9] >> 4) & 0x01);
+            Mod_r = (byte)((buff[9] >> 2) & 0x03);
             Power_r = (byte)(buff[9] & 0x03);
-            Channel_r = (byte)(buff[10]);
+            Channel_r = buff[10];
             RSSI_r = (byte)((buff[11] >> 7) & 0x01);
             TranslateMode_r = (byte)((buff[11] >> 6) & 0x01);
             RelayEnable_r = (byte)((buff[11] >> 5) & 0x01);
             LBT_r = (byte)((buff[11] >> 4) & 0x01);
             WorEnable_r = (byte)((buff[11] >> 3) & 0x01);
             WOR_r = (byte)(buff[11] & 0x07);
-            KeysH_r = (byte)(buff[12]);
-            KeysL_r = (byte)(buff[13]);
+            KeysH_r = buff[12];
+            KeysL_r = buff[13];
         }
 
 
