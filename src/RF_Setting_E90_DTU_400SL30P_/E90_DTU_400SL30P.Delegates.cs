@@ -16,7 +16,7 @@ namespace RF_Setting_E90_DTU_400SL30P_
         public static string deviceModelsType = "";//设备型号识别后的字符串
 
         /*******自定义数据类型***********/
-        public delegate void MyDelegate(byte i);
+        public delegate void UploadProgressDelegate(byte percent);
 
         public delegate void SetRssiDelegate(TrackBar bar, sbyte value);
         public delegate void SetRssitextDelegat(TextBox box, sbyte value);

@@ -873,7 +873,7 @@ namespace RF_Setting_E90_DTU_400SL30P_
                 bool finish;
                 try
                 {
-                    finish = ymodem.Send(portName, _updatePath, _yModemType, percent => Invoke(new MyDelegate(UploadProgress), (byte)percent));
+                    finish = ymodem.Send(portName, _updatePath, _yModemType, percent => Invoke(new UploadProgressDelegate(UploadProgress), (byte)percent));
                 }
                 catch (IOException)
                 {
