@@ -71,7 +71,7 @@ namespace RF_Setting_E90_DTU_400SL30P_
             WorCycle_Set_r.Items.AddRange(Modules.WOR_enum);
             Power_Set_r.Items.AddRange(Modules.Power_enum);
 
-            // If LanguageFlag is neither CH nor EN, neither branch runs. The lists cleared above
+            // If LanguageFlag is neither Chinese nor English, neither branch runs. The lists cleared above
             // then stay empty, and any later SelectedIndex assignment on them would be out of
             // range.
             if (Modules.LanguageFlag == (uint)Module.Language.Chinese)
@@ -343,7 +343,7 @@ namespace RF_Setting_E90_DTU_400SL30P_
             WirelessConcomboBox.SelectedIndex = Modules.WirelessCon;
             // For the 22 power variant the power list is swapped for Power_enum_22. Clearing the
             // items drops the selection, so Modules.Power is selected again against the new list.
-            // The earlier assignment on line 288 still runs against the previous list and must fit
+            // The first Power_Set assignment above still runs against the previous list and must fit
             // it too.
             if (Modules.myPower == 22)
             {

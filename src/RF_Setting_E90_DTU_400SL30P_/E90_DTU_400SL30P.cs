@@ -291,7 +291,7 @@ namespace RF_Setting_E90_DTU_400SL30P_
 
             }
             // The remote page leaves the port list alone; UI_EnableUpdate owns its state and is
-            // always called alongside this method in the shown code.
+            // always called alongside this method.
             Parameter_panel2.Enabled = value;
             Remote_Config_button.Enabled = value;
             Read_button_r.Enabled = value;
